@@ -1,5 +1,4 @@
-// Stand-in for the Unity engine: only what the scripts use. There is no sound device here,
-// so PlayOneShot writes a line instead.
+// Stand-in for the Unity engine: only what the scripts use. PlayOneShot writes a line.
 using System;
 
 namespace UnityEngine
@@ -24,7 +23,7 @@ namespace UnityEngine
 
     public static class Time
     {
-        public static float time; // set by the host each frame
+        public static float time; // set by the host
     }
 
     public static class Random

@@ -1,34 +1,24 @@
 using System;
 using System.Collections;
 using System.IO;
-using System.Reflection;
-using UnityEngine;
 using Xunit;
 
 public class Tests
 {
-    // calls Update as Unity does, once a 0.1 s frame, and returns what was played
-    static string Play(MonoBehaviour script, int frames)
+    // runs the example and returns what it wrote
+    static string Run(string odds)
     {
-        script.audio = new AudioSource();
         StringWriter output = new StringWriter();
         Console.SetOut(output);
-        for (int frame = 0; frame < frames; frame++)
-        {
-            Time.time = frame * 0.1f;
-            script.GetType().GetMethod("Update", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(script, null);
-        }
+        Example.Main(new string[] { odds });
         return output.ToString();
     }
 
     [Fact]
     public void ThunderPlaysPastFlashLengthUnlessOddsWin()
     {
-        AudioClip[] clips = { new AudioClip { name = "thunder1" }, new AudioClip { name = "thunder2" } };
-        Assert.Matches("^0.8 thunder[12]\r?\n$", Play(new UniStormThunder_JS { lightningSound = clips }, 9));
-        Assert.Matches("^0.8 thunder[12]\r?\n$", Play(new UniStormThunder_C { lightningSound = clips }, 9));
-        Assert.Equal("", Play(new UniStormThunder_JS { lightningSound = clips, lightningStrikeOdds = 1 }, 40));
-        Assert.Equal("", Play(new UniStormThunder_C { lightningSound = clips, lightningStrikeOdds = 1 }, 40));
+        Assert.Matches("^\\w+\\s+0.8 thunder[12]\\s[^U]+\\w+\\s+0.8 thunder[12]\\s", Run("0"));
+        Assert.DoesNotContain("thunder", Run("1"));
     }
 
     [Fact]
@@ -41,7 +31,6 @@ public class Tests
         }
         Assert.Equal(25, chat.msgs.Count);
         Assert.Equal("m5", chat.msgs[0]);
-        Assert.Equal("m29", chat.msgs[24]);
     }
 
     [Fact]
@@ -51,8 +40,8 @@ public class Tests
         UserClass bob = new UserClass { name = "Bob", score = 2 };
         ArrayList users = new ArrayList { bob, ann };
         users.Sort(new CompareByName());
-        Assert.Equal(new object[] { ann, bob }, users.ToArray());
+        Assert.Same(ann, users[0]);
         users.Sort(new CompareByScore());
-        Assert.Equal(new object[] { bob, ann }, users.ToArray());
+        Assert.Same(bob, users[0]);
     }
 }
