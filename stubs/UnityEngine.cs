@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine: only what the scripts use. PlayOneShot writes a line.
+// Stand-in for the Unity engine: only what the scripts use.
 using System;
 
 namespace UnityEngine

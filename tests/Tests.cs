@@ -15,9 +15,9 @@ public class Tests
     }
 
     [Fact]
-    public void ThunderPlaysPastFlashLengthUnlessOddsWin()
+    public void ThunderPlaysOncePerFlashLengthUnlessOddsWin()
     {
-        Assert.Matches("^\\w+\\s+0.8 thunder[12]\\s[^U]+\\w+\\s+0.8 thunder[12]\\s", Run("0"));
+        Assert.Matches("^(\\w+\\s+0.8 thunder\\d\\s+1.6 thunder\\d\\s+2.4 thunder\\d\\s+){2}$", Run("0"));
         Assert.DoesNotContain("thunder", Run("1"));
     }
 

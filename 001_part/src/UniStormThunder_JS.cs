@@ -8,7 +8,7 @@ public class UniStormThunder_JS : MonoBehaviour
     private float flashLength = 0.720f;
     public float lightningStrikeOdds = 0f;
     public AudioClip[] lightningSound = null;
-    private int lastTime = 0;
+    private float lastTime = 0;
 
     void Update()
     {
@@ -18,10 +18,11 @@ public class UniStormThunder_JS : MonoBehaviour
             if (Random.value > lightningStrikeOdds)
             {
                 audio.PlayOneShot(lightningSound[Random.Range(0, lightningSound.Length)]);
+                lastTime = Time.time;
             }
             else
             {
-                lastTime = (int) Time.time;
+                lastTime = Time.time;
             }
         }
     }

@@ -16,6 +16,7 @@ private void Update()
 		if (UnityEngine.Random.value > lightningStrikeOdds)
 		{
 			audio.PlayOneShot(lightningSound[UnityEngine.Random.Range(0,lightningSound.Length)]);
+			lastTime = Time.time;
 		}
 		else
 		{
