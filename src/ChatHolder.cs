@@ -13,10 +13,10 @@ class ChatHolder
         msg = string.Empty;
         msgs = new List<string>();
     }
-    public virtual void AddMsg(string mss)
+    public virtual void AddMsg(string message)
     {
         if (msgs.Count >= 25) msgs.RemoveAt(0);
-        msgs.Add(mss); //only the last messages are kept
+        msgs.Add(message); //only the last messages are kept
     }
 }
 
